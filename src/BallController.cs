@@ -1,10 +1,10 @@
 using UnityEngine;
 public class BallController : MonoBehaviour {
-    GameManager GameManager;
+    GameManager gameManager;
     Vector3 oldPosition, newPosition, screenPoint, offset;
     public float dragThreshold = 30; //limit how far ball can be dragged
     void Start () {
-        GameManager = GameManager.instance;
+        gameManager = GameManager.instance;
     }
     void OnMouseDown (){
         oldPosition = new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
@@ -15,7 +15,7 @@ public class BallController : MonoBehaviour {
     }
 
     void OnMouseDrag (){
-        if (GameManager.myTurn){
+        if (gameManager.myTurn){
             Vector3 curScreenPoint = new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
             
             //limit how far ball can be dragged verticall
@@ -31,7 +31,7 @@ public class BallController : MonoBehaviour {
                 newPosition.y = transform.position.y; //lock y position
                 transform.position = newPosition;
                 // Any accepted move resets the idle timer.
-                GameManager.clickTimer = 0;
+                gameManager.clickTimer = 0;
             }
         }
     }
